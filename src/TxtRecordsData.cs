@@ -14,4 +14,24 @@ namespace PiZeroconfBrowser.Data
 
     private ArrayList _txtrecords = new ArrayList();
   }
+
+  public class TxtRecordInfo
+  {
+    [XmlAttribute("key")]
+    public string Key
+    {
+      set { _key = value; }
+      get { return _key; }
+    }
+
+    [XmlAttribute("value")]
+    public string Value
+    {
+      set { _value = value; }
+      get { return _value; }
+    }
+
+    private string _key;
+    private string _value;
+  }
 }

@@ -28,4 +28,16 @@ namespace PiZeroconfBrowser.Data
 
     private ArrayList _services = new ArrayList();
   }
+
+  public class ServiceInfo
+  {
+    [XmlElement("txt-records")]
+    public TxtRecordsInfo TxtRecords
+    {
+      set { _txtrecords = value; }
+      get { return _txtrecords; }
+    }
+
+    private TxtRecordsInfo _txtrecords = new TxtRecordsInfo();
+  }
 }
