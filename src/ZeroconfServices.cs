@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace PiZeroconfBrowser.Data
 {
   [XmlRoot("configuration", Namespace = "www.vendor.example/utility/pi-zeroconf-browser")]
-  public class  ZeroconfServices
+  public class ZeroconfServices
   {
     [XmlElement("services")]
     public ServicesInfo StoredServices
